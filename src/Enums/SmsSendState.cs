@@ -1,0 +1,9 @@
+namespace Zalvotia.Ics.SmsManagement.Enums
+{
+    public enum SmsSendState
+    {
+        Sending,
+        Success,
+        Failed
+    }
+}

@@ -1,0 +1,7 @@
+namespace Zalvotia.Ics.SmsManagement.Localization
+{
+    public class SmsManagementResource
+    {
+
+    }
+}
