@@ -14,12 +14,12 @@ namespace Zalvotia.Ics.SmsManagement.Permissions
             var myGroup = context.AddGroup(SmsManagementPermissions.GroupName, L("Permission:SmsManagement"));
 
             // Tenant side only, so host users never see or get these permissions.
-            var myAppServices = myGroup.AddPermission(SmsManagementPermissions.SmsRecord.Default, L("Permission:SmsRecord"), MultiTenancySides.Tenant);
+            var smsRecordPermission = myGroup.AddPermission(SmsManagementPermissions.SmsRecord.Default, L("Permission:SmsRecord"), MultiTenancySides.Tenant);
             // Children repeat the tenant side; granting a child still needs the parent Default
             // permission.
-            myAppServices.AddChild(SmsManagementPermissions.SmsRecord.Create, L("Permission:Create"), MultiTenancySides.Tenant);
-            myAppServices.AddChild(SmsManagementPermissions.SmsRecord.Update, L("Permission:Update"), MultiTenancySides.Tenant);
-            myAppServices.AddChild(SmsManagementPermissions.SmsRecord.Delete, L("Permission:Delete"), MultiTenancySides.Tenant);
+            smsRecordPermission.AddChild(SmsManagementPermissions.SmsRecord.Create, L("Permission:Create"), MultiTenancySides.Tenant);
+            smsRecordPermission.AddChild(SmsManagementPermissions.SmsRecord.Update, L("Permission:Update"), MultiTenancySides.Tenant);
+            smsRecordPermission.AddChild(SmsManagementPermissions.SmsRecord.Delete, L("Permission:Delete"), MultiTenancySides.Tenant);
         }
 
         private static LocalizableString L(string name)
